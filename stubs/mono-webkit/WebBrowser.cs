@@ -90,9 +90,7 @@ namespace Mono.WebKit
         {
             if (address.Length == 0)
                 address = "about:blank";
-            else if (!Uri.TryCreate(address, UriKind.Absolute, out _))
-                address = "http://" + address;
-            if (!Uri.TryCreate(address, UriKind.Absolute, out var uri))
+            if (!Uri.TryCreate(address, UriKind.Absolute, out var uri) && !Uri.TryCreate("http://" + address, UriKind.Absolute, out uri))
             {
                 StatusChanged?.Invoke(this, new StatusChangedEventArgs("Not an address: " + address, 0));
                 return;
