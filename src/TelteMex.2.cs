@@ -18,8 +18,11 @@ namespace TelteMex_
 
         private void Done(object sender, WebBrowserDocumentCompletedEventArgs e)
         {
-            TabControl1.SelectedTab.Text = ((WebBrowser)TabControl1.SelectedTab.Controls[0]).DocumentTitle;
-            ComboBox1.Text = ((WebBrowser)TabControl1.SelectedTab.Controls[0]).Url.ToString();
+            ((WebBrowser)sender).Parent.Text = ((WebBrowser)sender).DocumentTitle;
+            if (((WebBrowser)sender).Parent == TabControl1.SelectedTab)
+            {
+                ComboBox1.Text = ((WebBrowser)sender).Url.ToString();
+            }
         }
 
         private void Form1_Load(object sender, EventArgs e)

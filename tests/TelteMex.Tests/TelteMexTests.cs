@@ -169,6 +169,17 @@ namespace TelteMex_.Tests
         }
 
         [Fact]
+        public void APageFinishingInABackgroundTabTitlesItsOwnTab()
+        {
+            form.ComboBox1.Text = Serve("Late", 1000);
+            form.GO.PerformClick();
+            form.AddTabToolStripMenuItem.PerformClick();
+            WaitFor(() => form.TabControl1.TabPages[0].Text == "Late");
+            Assert.Equal("Home", form.TabControl1.TabPages[1].Text);
+            Assert.Equal(home, form.ComboBox1.Text);
+        }
+
+        [Fact]
         public void RemoveTabRemovesTheSelectedTabButNeverTheLast()
         {
             form.AddTabToolStripMenuItem.PerformClick();
