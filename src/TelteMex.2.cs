@@ -56,7 +56,9 @@ namespace TelteMex_
         {
             if (!(TabControl1.TabPages.Count == 1))
             {
+                var tabPage = TabControl1.SelectedTab;
                 TabControl1.TabPages.RemoveAt(TabControl1.SelectedIndex);
+                tabPage.Dispose();
                 TabControl1.SelectTab(TabControl1.TabPages.Count - 1);
                 @int = @int - 1;
             }

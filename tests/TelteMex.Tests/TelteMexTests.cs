@@ -186,8 +186,11 @@ namespace TelteMex_.Tests
             form.AddTabToolStripMenuItem.PerformClick();
             var last = form.TabControl1.TabPages[2];
             form.TabControl1.SelectedIndex = 1;
+            var removed = form.TabControl1.TabPages[1];
+            var browser = removed.Controls[0];
             form.RemoveTabToolStripMenuItem.PerformClick();
             Assert.Equal(2, form.TabControl1.TabCount);
+            Assert.True(removed.IsDisposed && browser.IsDisposed);
             Assert.Same(last, form.TabControl1.SelectedTab);
             form.AddTabToolStripMenuItem.PerformClick();
             Assert.Equal(2, form.TabControl1.SelectedIndex);
