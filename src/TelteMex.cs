@@ -9,7 +9,7 @@ namespace TelteMex_
     
     public partial class TelteMex : System.Windows.Forms.Form
     {
-        private int @int;
+        private int tabCount;
         private void Loading(object sender, WebBrowserProgressChangedEventArgs e)
         {
             ToolStripProgressBar1.Maximum = checked((int)e.MaximumProgress);
@@ -34,7 +34,7 @@ namespace TelteMex_
             TabControl1.SelectedTab.Controls.Add(wBrowser);
             wBrowser.ProgressChanged += Loading;
             wBrowser.DocumentCompleted += Done;
-            @int = @int + 1;
+            tabCount = tabCount + 1;
             ((WebBrowser)TabControl1.SelectedTab.Controls[0]).GoHome();
         }
 
@@ -42,13 +42,13 @@ namespace TelteMex_
         {
             var wBrowser = new WebBrowser();
             TabControl1.TabPages.Add("New Page");
-            TabControl1.SelectTab(@int);
+            TabControl1.SelectTab(tabCount);
             wBrowser.Name = "Web Browser";
             wBrowser.Dock = DockStyle.Fill;
             TabControl1.SelectedTab.Controls.Add(wBrowser);
             wBrowser.ProgressChanged += Loading;
             wBrowser.DocumentCompleted += Done;
-            @int = @int + 1;
+            tabCount = tabCount + 1;
             ((WebBrowser)TabControl1.SelectedTab.Controls[0]).GoHome();
         }
 
@@ -60,7 +60,7 @@ namespace TelteMex_
                 TabControl1.TabPages.RemoveAt(TabControl1.SelectedIndex);
                 tabPage.Dispose();
                 TabControl1.SelectTab(TabControl1.TabPages.Count - 1);
-                @int = @int - 1;
+                tabCount = tabCount - 1;
             }
         }
 
@@ -118,7 +118,7 @@ namespace TelteMex_
         {
             Load += new EventHandler(Form1_Load);
             __ENCAddToList(this);
-            @int = 0;
+            tabCount = 0;
             InitializeComponent();
         }
 
