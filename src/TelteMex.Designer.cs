@@ -94,21 +94,21 @@ namespace TelteMex_
             // AddTabToolStripMenuItem
             // 
             AddTabToolStripMenuItem.Name = "AddTabToolStripMenuItem";
-            AddTabToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Control | Keys.T);
+            AddTabToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.T;
             AddTabToolStripMenuItem.Size = new Size(200, 22);
             AddTabToolStripMenuItem.Text = "Add Tab";
             // 
             // RemoveTabToolStripMenuItem
             // 
             RemoveTabToolStripMenuItem.Name = "RemoveTabToolStripMenuItem";
-            RemoveTabToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Control | Keys.Alt | Keys.T);
+            RemoveTabToolStripMenuItem.ShortcutKeys = Keys.Control | Keys.Alt | Keys.T;
             RemoveTabToolStripMenuItem.Size = new Size(200, 22);
             RemoveTabToolStripMenuItem.Text = "Remove Tab";
             // 
             // WebsitePropertiesToolStripMenuItem
             // 
             WebsitePropertiesToolStripMenuItem.Name = "WebsitePropertiesToolStripMenuItem";
-            WebsitePropertiesToolStripMenuItem.ShortcutKeys = (Keys)(Keys.Alt | Keys.A);
+            WebsitePropertiesToolStripMenuItem.ShortcutKeys = Keys.Alt | Keys.A;
             WebsitePropertiesToolStripMenuItem.Size = new Size(200, 22);
             WebsitePropertiesToolStripMenuItem.Text = "Website Properties";
             // 
